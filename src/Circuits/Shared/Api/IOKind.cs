@@ -1,0 +1,8 @@
+namespace Circuits.Shared.Api
+{
+	public enum IOKind
+	{
+		Input,
+		Output
+	}
+}

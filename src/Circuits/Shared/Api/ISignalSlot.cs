@@ -1,0 +1,6 @@
+namespace Circuits.Shared.Api
+{
+	public interface ISignalSlot
+	{
+	}
+}
