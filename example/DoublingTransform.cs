@@ -1,0 +1,4 @@
+public class DoublingTransform : IIntTransform
+{
+	public int MapValue(int value) => value * 2;
+}

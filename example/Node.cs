@@ -1,0 +1,6 @@
+using Circuits.Shared.Api;
+
+public class Node
+{
+	public ISignalSlot Slot;
+}

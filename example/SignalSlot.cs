@@ -1,0 +1,3 @@
+using Circuits.Shared.Api;
+
+public record SignalSlot(string Name) : ISignalSlot;
